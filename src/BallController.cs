@@ -1,0 +1,55 @@
+using UnityEngine;
+
+[System.Serializable]
+public class BallController : MonoBehaviour
+{
+    public  GUI Overlay;
+
+    public  int skor;
+    
+    public virtual void Start ()
+    {
+        // Time starts frozen, so physics and FixedUpdate stay idle until TekrarButonu sets
+        // timeScale back to 1.
+        Time.timeScale = 0;
+    }
+    
+    public virtual void Update ()
+    {
+    }
+    
+    public virtual void OnGUI ()
+    {
+    }
+    
+    public virtual void OnCollisionEnter ( Collision temas )
+    {
+        // Matched by exact GameObject name; renaming raket, duvar1 or yer in the scene silently
+        // disables that branch.
+        if (temas.gameObject.name == "raket")
+        {
+            rigidbody.AddForce(Vector3.up * 300);
+            skor += 1;
+        }
+        
+        if (temas.gameObject.name == "duvar1")
+        {
+            rigidbody.AddForce(Vector3.up * 200);
+            skor -= 1;
+        }
+        
+        if (temas.gameObject.name == "yer")
+            Oyunsonu();
+    }
+    
+    public virtual void Oyunsonu ()
+    {
+        // Freezing time pauses play rather than resetting it; skor keeps its value.
+        Time.timeScale = 0;
+    }
+    
+    public virtual void TekrarButonu ()
+    {
+        Time.timeScale = 1;
+    }
+}
