@@ -1,4 +1,4 @@
-// Plays Unity's part: one frame a line of standard input (see README.md).
+// Plays Unity's part; see README.md.
 using System;
 using UnityEngine;
 
@@ -9,6 +9,7 @@ for (int kare = 0; Console.ReadLine() is string satir; kare++)
     var s = satir.Split(' ', StringSplitOptions.RemoveEmptyEntries);
     string komut = s.Length > 0 ? s[0] : "";
     float F(int i) => float.Parse(s[i]);
+    GUILayout.pressed = komut == "tekrar";
     if (komut == "eksen") { Input.axes["Horizontal"] = F(1); Input.axes["Vertical"] = F(2); }
     if (komut == "egim") Input.acceleration = new Vector3(F(1), F(2), F(3));
     if (kare == 0) { top.Start(); oyuncu.Start(); }

@@ -20,6 +20,10 @@ public class BallController : MonoBehaviour
     
     public virtual void OnGUI ()
     {
+        GUILayout.Label("Skor: " + skor);
+        
+        if (Time.timeScale == 0 && GUILayout.Button("Tekrar"))
+            TekrarButonu();
     }
     
     public virtual void OnCollisionEnter ( Collision temas )
