@@ -6,12 +6,14 @@ public class BallController : MonoBehaviour
     public  GUI Overlay;
 
     public  int skor;
+    public  Vector3 ilkPozisyon;
     
     public virtual void Start ()
     {
         // Time starts frozen, so physics and FixedUpdate stay idle until TekrarButonu sets
         // timeScale back to 1.
         Time.timeScale = 0;
+        ilkPozisyon = rigidbody.position;
     }
     
     public virtual void Update ()
@@ -48,12 +50,14 @@ public class BallController : MonoBehaviour
     
     public virtual void Oyunsonu ()
     {
-        // Freezing time pauses play rather than resetting it; skor keeps its value.
+        // Freezing time pauses play; TekrarButonu starts anew.
         Time.timeScale = 0;
     }
     
     public virtual void TekrarButonu ()
     {
+        skor = 0;
+        rigidbody.position = ilkPozisyon;
         Time.timeScale = 1;
     }
 }

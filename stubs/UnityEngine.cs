@@ -13,10 +13,9 @@ public struct Vector3
     public override string ToString() => $"({x}, {y}, {z})";
 }
 
-// Adds up the forces it is given.
 public class Rigidbody
 {
-    public Vector3 force;
+    public Vector3 force, position;
     public void AddForce(Vector3 f) => force = new Vector3(force.x + f.x, force.y + f.y, force.z + f.z);
 }
 
